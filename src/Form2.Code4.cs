@@ -320,7 +320,7 @@ namespace Sheet
             XmlSerializer serializer = new XmlSerializer(typeof(SchemeProperties));
             XmlReader xmlReader = XmlReader.Create(new StringReader(itemProperties));
             sp = (SchemeProperties)serializer.Deserialize(xmlReader);
-            SchemeObject so;
+            SchemeObject so = new SchemeObject();
 
             //Add stuff relative to app version 7.0
             if (sp.headingBold == null)

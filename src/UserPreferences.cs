@@ -7,7 +7,7 @@ namespace Sheet
 		}
 	}
 	
-	public class SchemePack
+	public class SchemeObject
 	{
 		public System.Drawing.Color backColor {get; set;}
 		public System.Drawing.Color textColor {get; set;}
@@ -24,8 +24,29 @@ namespace Sheet
 		public bool headingCenter {get; set;}
 		public int headingPlusSize {get; set;}
 		
-		public SchemePack()
+		public SchemeObject()
 		{
 		}
+	}
+	
+	/// <summary>
+	/// One saved scheme as XmlSerializer writes it: every value as an invariant culture string.
+	/// </summary>
+	public struct SchemeProperties
+	{
+		public string backColor;
+		public string textColor;
+		public string textFont;
+		public string inverseColors1;
+		public string inverseColors2;
+		public string elementsDim;
+		public string opacity;
+		public string infoBarFont;
+		public string smallerInWindow;
+		public string headingBold;
+		public string headingItalic;
+		public string headingUnderline;
+		public string headingCenter;
+		public string headingPlusSize;
 	}
 }
