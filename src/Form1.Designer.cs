@@ -28,6 +28,7 @@ namespace Sheet
             this.richTextBoxExt1.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.richTextBoxExt1.ContextMenuStrip = this.contextMenuStrip1;
             this.richTextBoxExt1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.richTextBoxExt1.HideSelection = false;
             this.richTextBoxExt1.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
             this.richTextBoxExt1.Name = "richTextBoxExt1";
             this.richTextBoxExt1.TabIndex = 0;
@@ -43,6 +44,7 @@ namespace Sheet
             this.labelNotice.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.labelNotice.Location = new System.Drawing.Point(12, 540);
             this.labelNotice.Name = "labelNotice";
+            this.labelNotice.UseMnemonic = false;
             this.labelNotice.Visible = false;
             this.labelNotice.Click += new System.EventHandler(this.noticeTimer_Tick);
             //

@@ -545,10 +545,11 @@ namespace Sheet
                 tc = RemoveFromRegex(tc, tagRegex);
             }
 
-            // Links and e-mail addresses are always masked, whatever the settings.
-            tc = RemoveFromRegex(tc, linksRegex);
-
+            // Links and e-mail addresses are always masked, whatever the settings. Addresses go
+            // first, or the link pass would take their domain and leave the name to be checked.
             tc = RemoveFromRegex(tc, emailRegex);
+
+            tc = RemoveFromRegex(tc, linksRegex);
 
             if (Sheet.Properties.Settings.Default._spellIgnoreDigits)
             {
