@@ -24,6 +24,7 @@ namespace Sheet
             this.labelPreviewHeading = new System.Windows.Forms.Label();
             this.labelPreviewText = new System.Windows.Forms.Label();
             this.trackBarOpacity = new System.Windows.Forms.TrackBar();
+            this.buttonClose = new System.Windows.Forms.Button();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.SuspendLayout();
@@ -40,6 +41,7 @@ namespace Sheet
             this.tabPage1.Controls.Add(this.buttonSaveScheme);
             this.tabPage1.Controls.Add(this.panelPreview);
             this.tabPage1.Controls.Add(this.trackBarOpacity);
+            this.tabPage1.Controls.Add(this.buttonClose);
             this.tabPage1.Name = "tabPage1";
             //
             // panel4: the saved schemes
@@ -93,8 +95,16 @@ namespace Sheet
             this.trackBarOpacity.Value = 100;
             this.trackBarOpacity.Scroll += new System.EventHandler(this.trackBarOpacity_Scroll);
             //
+            // buttonClose
+            //
+            this.buttonClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.buttonClose.Location = new System.Drawing.Point(468, 312);
+            this.buttonClose.Name = "buttonClose";
+            this.buttonClose.Size = new System.Drawing.Size(100, 28);
+            //
             // Form2
             //
+            this.CancelButton = this.buttonClose;
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Controls.Add(this.tabControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -118,5 +128,6 @@ namespace Sheet
         private System.Windows.Forms.Label labelPreviewHeading;
         private System.Windows.Forms.Label labelPreviewText;
         private System.Windows.Forms.TrackBar trackBarOpacity;
+        private System.Windows.Forms.Button buttonClose;
     }
 }

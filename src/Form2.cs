@@ -21,6 +21,7 @@ namespace Sheet
             Text = Properties.Resources.PREF_PREFERENCES;
             tabPage1.Text = Properties.Resources.PREF_COLORSANDFONTS;
             buttonSaveScheme.Text = Properties.Resources.PREF_SAVETOSLOT;
+            buttonClose.Text = Properties.Resources.LABEL_CLOSE;
             label32.Text = Properties.Resources.PREF_USESCHEME;
             UpdatePreviewBox();
             SetOpacitySlider();

@@ -36,7 +36,7 @@ namespace Sheet.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("\n\n---- notes ----\n\n")]
+        [global::System.Configuration.DefaultSettingValueAttribute("---- notes ----")]
         public string _splitString
         {
             get { return ((string)(this["_splitString"])); }
