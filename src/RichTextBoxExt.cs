@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Media;
+using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -64,33 +65,28 @@ namespace Sheet
         }
 
         /// <summary>
-        /// How far the text is scrolled, in pixels.
+        /// How far the text is scrolled, in pixels. Mono keeps the offsets in the editor's own
+        /// scroll bars, which are there even when they are not shown.
         /// </summary>
         public Point ScrollPos
         {
-            get
-            {
-                Point first = GetPositionFromCharIndex(0);
-                return new Point(Math.Max(0, Padding.Left - first.X), Math.Max(0, Padding.Top - first.Y));
-            }
+            get { return new Point(ScrollBarOf("hscroll").Value, ScrollBarOf("vscroll").Value); }
             set
             {
-                // The first character at or below the wanted offset is scrolled to the top: moving
-                // the caret to the end and back to it makes the view stop with its line on top.
-                int top = value.Y + Padding.Top - ScrollPos.Y, low = 0, high = TextLength;
-                while (low < high)
-                {
-                    int middle = (low + high) / 2;
-                    if (GetPositionFromCharIndex(middle).Y < top) low = middle + 1;
-                    else high = middle;
-                }
-                int start = SelectionStart, length = SelectionLength;
-                Select(TextLength, 0);
-                ScrollToCaret();
-                Select(low, 0);
-                ScrollToCaret();
-                Select(start, length);
+                ScrollTo(ScrollBarOf("hscroll"), value.X);
+                ScrollTo(ScrollBarOf("vscroll"), value.Y);
             }
+        }
+
+        private ScrollBar ScrollBarOf(string name)
+        {
+            return (ScrollBar)typeof(TextBoxBase).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+        }
+
+        // As far as the last page at the most.
+        private static void ScrollTo(ScrollBar bar, int value)
+        {
+            bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum - bar.LargeChange + 1, value));
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -237,7 +233,7 @@ namespace Sheet
         {
             int line = Math.Max(0, GetLineFromCharIndex(SelectionStart) - lines);
             int top = GetPositionFromCharIndex(GetFirstCharIndexFromLine(line)).Y;
-            ScrollPos = new Point(0, top - Padding.Top + ScrollPos.Y);
+            ScrollPos = new Point(0, top + ScrollPos.Y);
         }
 
         /// <summary>
@@ -250,6 +246,7 @@ namespace Sheet
             Properties.Settings settings = Properties.Settings.Default;
             int end = length > 0 ? Math.Min(TextLength, start + length) : TextLength;
             int selectionStart = SelectionStart, selectionLength = SelectionLength;
+            Point scroll = ScrollPos;
             bool wasLoading = loading;
             loading = true;
 
@@ -272,6 +269,7 @@ namespace Sheet
             }
 
             Select(selectionStart, selectionLength);
+            ScrollPos = scroll;
             loading = wasLoading;
         }
     }

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -152,6 +153,28 @@ namespace Sheet.Tests
             Assert.Equal(Color.FromArgb(200, 100, 0).ToArgb(), brighter.ToArgb());
             Assert.Equal(Color.FromArgb(0, 0, 0).ToArgb(), HSBColor.ShiftBrightness(brighter, -300).ToArgb());
             Assert.Equal(155, HSBColor.ShiftAlpha(Color.Red, -100).A);
+        }
+
+        [Fact]
+        public void ScrollPositionIsSetAndReadInPixels()
+        {
+            form.Show();
+            Editor.Text = string.Join("\n", Enumerable.Range(1, 200).Select(i => "Line " + i));
+            int lineHeight = Editor.GetPositionFromCharIndex(Editor.GetFirstCharIndexFromLine(1)).Y - Editor.GetPositionFromCharIndex(0).Y;
+            Editor.Select(1, 2);
+
+            Editor.ScrollPos = new Point(0, lineHeight * 50);
+            Assert.Equal(lineHeight * 50, Editor.ScrollPos.Y);
+            Assert.Equal(50, Editor.GetLineFromCharIndex(Editor.GetCharIndexFromPosition(new Point(2, lineHeight / 2))));
+            Assert.Equal("in", Editor.SelectedText);
+
+            Editor.Select(Editor.GetFirstCharIndexFromLine(120), 0);
+            Editor.OffsetOnTop(4);
+            Assert.Equal(lineHeight * 116, Editor.ScrollPos.Y);
+
+            // Recolouring keeps the view where it is.
+            Editor.UpdateWholeText(0, 0);
+            Assert.Equal(lineHeight * 116, Editor.ScrollPos.Y);
         }
 
         class KeyProbe : RichTextBoxExt
