@@ -132,12 +132,10 @@ namespace Sheet
 
         public void ToggleNotes()
         {
-            bool edited = textChanged;
             string shown = Text;
             SetShownText(notesOn ? mainText : notesText);
             if (notesOn) notesText = shown; else mainText = shown;
             notesOn = !notesOn;
-            textChanged = edited;
         }
 
         public void OpenRecentFile(string path)
