@@ -22,6 +22,7 @@ namespace Sheet
             InitializeComponent();
             richTextBoxExt1.refForm1 = this;
             ApplySettings();
+            richTextBoxExt1.UpdateWholeText(0, 0);
             __SetFileName();
             SetFileNameInControllBox();
 
@@ -104,7 +105,8 @@ namespace Sheet
         }
 
         /// <summary>
-        /// Shows the settings' colours, fonts and opacity.
+        /// Shows the settings' colours, fonts and opacity in the window around the editor; the
+        /// editor takes them with UpdateWholeText.
         /// </summary>
         public void ApplySettings()
         {
@@ -116,7 +118,6 @@ namespace Sheet
             labelNotice.ForeColor = dimmed;
             labelNotice.Font = settings._pbarNumericFont;
             panelScrollMarker.BackColor = dimmed;
-            richTextBoxExt1.UpdateWholeText(0, 0);
         }
 
         public void __SetFileName()
