@@ -23,6 +23,9 @@ namespace Sheet
             richTextBoxExt1.refForm1 = this;
             ApplySettings();
             richTextBoxExt1.UpdateWholeText(0, 0);
+            // Mono's RichTextBox drops the fonts of parts of the text when it builds its control,
+            // so the look is applied again when the window loads, before the plugins' appLoadedE.
+            Load += delegate { richTextBoxExt1.UpdateWholeText(0, 0); };
             __SetFileName();
             SetFileNameInControllBox();
 

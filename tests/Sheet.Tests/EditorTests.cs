@@ -126,9 +126,9 @@ namespace Sheet.Tests
             Properties.Settings.Default._syntaxColoringHeadFont = new Font(FontFamily.GenericSansSerif, 20, FontStyle.Bold);
             Properties.Settings.Default._textColor = Color.FromArgb(10, 20, 30);
             Properties.Settings.Default._paperColor = Color.FromArgb(200, 210, 220);
-            Editor.Text = "# Title\nBody text";
-
-            Editor.UpdateWholeText(0, 0);
+            // Opened as Program.Main opens it, before the window is shown.
+            Editor.OpenRecentFile(WriteFile("draft.txt", "# Title\nBody text"));
+            form.Show();
 
             Editor.Select(2, 3);
             Assert.Equal(20, Editor.SelectionFont.Size);
