@@ -45,7 +45,7 @@ namespace Sheet
                         [^\W_\d]            # and finishing with a letter
                     )", RegexOptions.Compiled | RegexOptions.IgnorePatternWhitespace);
         Regex commentsRegex = new Regex(@"^//.+$", RegexOptions.Multiline | RegexOptions.Compiled);
-        Regex tagRegex = new Regex(@"<.+>", RegexOptions.Multiline | RegexOptions.Compiled);
+        Regex tagRegex = new Regex(@"<.+?>", RegexOptions.Multiline | RegexOptions.Compiled);
         Regex linksRegex = new Regex(@"\b((https?|ftp|file)\:\/\/)?([\w\d][\w\d\-]*\.)+[\w\d][\w\d\-\/\.]*\b", RegexOptions.Multiline | RegexOptions.Compiled);
         Regex emailRegex = new Regex(@"\b[_a-z0-9-]+(\.[_a-z0-9-]+)*@[a-z0-9-]+(\.[a-z0-9-]+)*(\.[a-z]{2,4})\b", RegexOptions.Multiline | RegexOptions.Compiled);
         Regex numberRegex = new Regex(@"\b\w*\d+\w*\b", RegexOptions.Multiline | RegexOptions.Compiled);
@@ -124,9 +124,9 @@ namespace Sheet
             Sheet.Properties.Settings.Default._spellIgnoreMixedCase = hunSpellUI.ignoreMixedcaseWordsToolStripMenuItem.Checked;
             Sheet.Properties.Settings.Default._spellIgnoreHTML = hunSpellUI.ignoreTagsToolStripMenuItem.Checked;
 
-            // The end is corrected by the net length change of replacements, so the same span is
-            // checked again with the new ignore settings.
-            RTB.Select(sessionIndexStart, sessionIndexEnd - sessionIndexStart + shift);
+            // The end is corrected by the net length change of replacements (shift less the start
+            // it began with), so the same span is checked again with the new ignore settings.
+            RTB.Select(sessionIndexStart, sessionIndexEnd - sessionIndexStart + shift - sessionIndexStart);
             StartSpelling();
         }
 
@@ -423,54 +423,56 @@ namespace Sheet
 
         public void SpellNextWord()
         {
-            if (currentTokenIndex >= wordTokens.Count)
+            // Correct words loop on to the next token rather than recurse, so a long run of
+            // correct words cannot overflow the stack.
+            while (true)
             {
-                EndSpelling();
-                return;
-            }
+                if (currentTokenIndex >= wordTokens.Count)
+                {
+                    EndSpelling();
+                    return;
+                }
 
-            int wordStart = wordTokens[currentTokenIndex].Index;
-            int wordLength = wordTokens[currentTokenIndex].Length;
-            string word = wordTokens[currentTokenIndex].Value;
+                int wordStart = wordTokens[currentTokenIndex].Index;
+                int wordLength = wordTokens[currentTokenIndex].Length;
+                string word = wordTokens[currentTokenIndex].Value;
 
-            currentWord = word;
-            
-            // Absolute position in the editor, used by the progress bar.
-            currentIndex = wordStart + shift;
-
-            // A word chosen for Replace All is swapped without stopping; ReplaceWord then
-            // continues the walk.
-            if (replacementsForTheSession.ContainsKey(currentWord))
-            {
-                sessionWordsOk++;
-                currentTokenIndex++;
-                RTB.Select(wordStart + shift, wordLength);
-                ReplaceWord(replacementsForTheSession[currentWord]);
-                return;
-            }
-
-            // Correct words recurse straight into the next token, so a long run of correct words
-            // makes a deep call chain.
-            if (IsWordOk(word))
-            {
-                sessionWordsOk++;
-                currentTokenIndex++;
-                SpellNextWord();
-            }
-            else
-            {
-                RTB.Select(wordStart + shift, wordLength);
-                RTB.refForm1.PositionScrollMarker();
+                currentWord = word;
                 
-                UpdateSuggestionList(word);
-                sessionWordsWrong++;
+                // Absolute position in the editor, used by the progress bar.
+                currentIndex = wordStart + shift;
 
-                // The index moves past the misspelled word now, so the next SpellNextWord call,
-                // from Ignore, Replace or Add, moves on without checking it again.
-                currentTokenIndex++;
-                UpdateProgressBar();
+                // A word chosen for Replace All is swapped without stopping; ReplaceWord then
+                // continues the walk.
+                if (replacementsForTheSession.ContainsKey(currentWord))
+                {
+                    sessionWordsOk++;
+                    currentTokenIndex++;
+                    RTB.Select(wordStart + shift, wordLength);
+                    ReplaceWord(replacementsForTheSession[currentWord]);
+                    return;
+                }
+
+                if (IsWordOk(word))
+                {
+                    sessionWordsOk++;
+                    currentTokenIndex++;
+                }
+                else
+                {
+                    RTB.Select(wordStart + shift, wordLength);
+                    RTB.refForm1.PositionScrollMarker();
+                    
+                    UpdateSuggestionList(word);
+                    sessionWordsWrong++;
+
+                    // The index moves past the misspelled word now, so the next SpellNextWord call,
+                    // from Ignore, Replace or Add, moves on without checking it again.
+                    currentTokenIndex++;
+                    UpdateProgressBar();
+                    return;
+                }
             }
-
         }
 
         public bool IsWordOk(string word)
@@ -648,6 +650,9 @@ namespace Sheet
             string lookupWord = word.ToLower();
 
             List<string> items = new List<string>();
+            // A language without a thesaurus has no synonyms; th may still hold another language's.
+            if (!lng.hasThesaurus)
+                return items;
 
             List<ThesMeaning> meanings = new List<ThesMeaning>();
             ThesResult result = new ThesResult(meanings, true);
@@ -659,9 +664,13 @@ namespace Sheet
                 List<string> stems = hu.Stem(lookupWord);
                 if (stems != null && stems.Count > 0)
                 {
-                    // Each stem overwrites result, so only the last stem's lookup is used.
+                    // The first stem that the thesaurus knows is used.
                     foreach (string stem in stems)
+                    {
                         result = th.Lookup(stem, hu);
+                        if (result != null)
+                            break;
+                    }
                     if (result == null)
                         return items;
                 }

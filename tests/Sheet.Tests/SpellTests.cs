@@ -16,9 +16,9 @@ namespace Sheet.Tests
     {
         readonly string dictionaries = Application.StartupPath + "/dictionaries/";
 
-        const string Aff = "SET UTF-8\nTRY etaoinshrdlcumwfgypbvkjxqz\nSFX S Y 1\nSFX S 0 s .\n";
-        const string Dic = "6\nthe\ncat/S\nsat\nwith\njoy\nmat\n";
-        const string Thesaurus = "UTF-8\ncat|2\n(noun)|feline|kitty\n(noun)|guy (slang)\njoy|1\n(noun)|delight\n";
+        const string Aff = "SET UTF-8\nTRY etaoinshrdlcumwfgypbvkjxqz\nSFX S Y 1\nSFX S 0 s .\nSFX E Y 1\nSFX E 0 es .\n";
+        const string Dic = "8\nthe\ncat/S\nsat\nwith\njoy\nmat\naxe/S\nax/E\n";
+        const string Thesaurus = "UTF-8\ncat|2\n(noun)|feline|kitty\n(noun)|guy (slang)\njoy|1\n(noun)|delight\naxe|1\n(noun)|hatchet\n";
 
         public SpellTests()
         {
@@ -92,6 +92,11 @@ namespace Sheet.Tests
             Assert.Equal("zork" + Environment.NewLine, File.ReadAllText(dictionaries + "custom_dictionary.txt"));
             Assert.False(ui.Visible);
             Assert.Equal("The spell check is complete.", Notice);
+
+            // A long run of correct words is walked without deepening the stack.
+            Editor.Text = string.Join(" ", Enumerable.Repeat("cat", 200000)) + " qqq";
+            Press(Keys.F7);
+            Assert.Equal("qqq", ui.label3.Text);
         }
 
         [Fact]
@@ -106,6 +111,16 @@ namespace Sheet.Tests
             Click(ui.label9);   // Ignore all
             Assert.False(ui.Visible);
             Assert.True(Checker.IsWordOk("wiht"));
+
+            // Changing an ignore option checks the same selection again, and no further.
+            Editor.Text = "teh cat zork joy qqq";
+            Editor.Select(4, 12);
+            Press(Keys.F7);
+            Assert.Equal("zork", ui.label3.Text);
+            typeof(ToolStripDropDown).GetMethod("OnClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ui.contextMenuStrip1, new object[] { new ToolStripDropDownClosedEventArgs(ToolStripDropDownCloseReason.ItemClicked) });
+            Assert.Equal("zork", ui.label3.Text);
+            Click(ui.label7);   // Ignore: the end of the selection
+            Assert.False(ui.Visible);
         }
 
         [Fact]
@@ -130,21 +145,23 @@ namespace Sheet.Tests
 
             Assert.Equal(new[] { "{sep}", "delight" }, Checker.GetSynonims("joy"));
             Assert.Empty(Checker.GetSynonims("zzz"));
+            // "axes" stems to "axe", which has synonyms, and then to "ax", which has none.
+            Assert.Equal(new[] { "{sep}", "hatchet" }, Checker.GetSynonims("axes"));
         }
 
         [Fact]
         public void IgnoreOptionsMaskWhatTheyShould()
         {
-            const string text = "// comment\n\ttabbed line\n<tag attr> http://example.com me@mail.org a1b ABC okay";
+            const string text = "// comment\n\ttabbed line\n<tag attr> http://example.com me@mail.org a1b ABC okay <b>bold</b>";
             Editor.Text = "x";
             Press(Keys.Shift | Keys.F7);
             Properties.Settings settings = Properties.Settings.Default;
 
             settings._spellIgnoreComments = settings._spellIgnoreCode = settings._spellIgnoreHTML = settings._spellIgnoreDigits = settings._spellIgnoreUpper = true;
-            Assert.Equal(new[] { "okay" }, Checker.GetWordTokens(text).Cast<Match>().Select(m => m.Value));
+            Assert.Equal(new[] { "okay", "bold" }, Checker.GetWordTokens(text).Cast<Match>().Select(m => m.Value));
 
             settings._spellIgnoreComments = settings._spellIgnoreCode = settings._spellIgnoreHTML = settings._spellIgnoreDigits = settings._spellIgnoreUpper = false;
-            Assert.Equal(new[] { "comment", "tabbed", "line", "tag", "attr", "a1b", "ABC", "okay" }, Checker.GetWordTokens(text).Cast<Match>().Select(m => m.Value));
+            Assert.Equal(new[] { "comment", "tabbed", "line", "tag", "attr", "a1b", "ABC", "okay", "bold" }, Checker.GetWordTokens(text).Cast<Match>().Select(m => m.Value));
         }
 
         [Fact]
@@ -162,6 +179,7 @@ namespace Sheet.Tests
             Assert.Equal("yy", ui.label4.Text);
             Assert.True(Checker.IsWordOk("zork"));
             Assert.False(Checker.IsWordOk("cat"));
+            Assert.Empty(Checker.GetSynonims("cat"));   // yy has no thesaurus
         }
 
         [Fact]
