@@ -14,12 +14,19 @@ namespace Sheet
         {
             DoubleBuffered = true;
             // OwnerDraw is required for DrawSubItem to fire; Details view is the only view that
-            // raises it per column.
+            // raises it per column. It also hands the column headers to DrawColumnHeader.
             OwnerDraw = true;
             FullRowSelect = true;
             View = View.Details;
             BorderStyle = BorderStyle.None;
             DrawSubItem += new DrawListViewSubItemEventHandler(ListViewExt_DrawSubItem);
+            DrawColumnHeader += new DrawListViewColumnHeaderEventHandler(ListViewExt_DrawColumnHeader);
+        }
+
+        private void ListViewExt_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
+        {
+            // Only the rows take the theme; the headers are drawn as usual.
+            e.DrawDefault = true;
         }
 
         // Try converting a color string to a Color object

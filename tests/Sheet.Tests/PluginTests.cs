@@ -130,6 +130,20 @@ namespace Sheet.Tests
         }
 
         [Fact]
+        public void BlankListViewDrawsItsColumnHeaders()
+        {
+            ListViewExt list = new Monkey(form).getBlankListView();
+            list.Columns.Add("Name");
+            using (Bitmap bitmap = new Bitmap(10, 10))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                DrawListViewColumnHeaderEventArgs e = new DrawListViewColumnHeaderEventArgs(graphics, Rectangle.Empty, 0, list.Columns[0], ListViewItemStates.Default, SystemColors.ControlText, SystemColors.Control, list.Font);
+                typeof(ListView).GetMethod("OnDrawColumnHeader", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, new object[] { e });
+                Assert.True(e.DrawDefault);
+            }
+        }
+
+        [Fact]
         public void IncludeAndRunScript()
         {
             WriteFile("lib.js", "function libValue() { return 42; }");
