@@ -80,8 +80,8 @@ namespace Sheet
                 {
                     i++;
                     // A line whose last word was skipped as empty still has its pending text
-                    // flushed here.
-                    if (i == wordsInLine.Length && lineBuilder != "")
+                    // flushed here; a line of spaces alone gives one empty line.
+                    if (i == wordsInLine.Length && (lineBuilder != "" || finalLines.Count == 0))
                     {
                         finalLines.Add(lineBuilder);
                     }

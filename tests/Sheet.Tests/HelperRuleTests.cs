@@ -6,7 +6,7 @@ using Xunit;
 namespace Sheet.Tests
 {
     /// <summary>
-    /// The rules under monkey.words, documentInfo and encryptString.
+    /// The rules under monkey.words, documentInfo and encryptString, and WordWrap.
     /// </summary>
     public class HelperRuleTests : IDisposable
     {
@@ -57,6 +57,13 @@ namespace Sheet.Tests
             Assert.Equal(-1, file.percentDone);
             Assert.Equal(3000, file.deadline.Year);
             Assert.Empty(file.fileColorTags);
+        }
+
+        [Fact]
+        public void WordWrapKeepsALineOfSpacesAsAnEmptyLine()
+        {
+            Assert.Equal("", WordWrap.Wrap("      ", 3));
+            Assert.Equal("ab\n\ncd", WordWrap.Wrap("ab\n      \ncd", 3));
         }
 
         [Fact]
