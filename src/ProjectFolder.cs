@@ -98,7 +98,7 @@ namespace Sheet
         }
       }
 
-      else pro = projectDataStringsC;
+      else pro = GetProjectInfo();
 
       // Both names must be present before the move, or Remove and IndexOf below would miss them
       // and Insert would fail on -1.
@@ -124,6 +124,8 @@ namespace Sheet
         pro.CopyTo(result, 0);
 
         File.WriteAllLines(projectDataFilePath, result);
+        // The cached order follows the file, as GetProjectFilesObjects sorts by it.
+        projectDataStringsC = pro;
       }
       catch (Exception ex) { }
     }
@@ -141,7 +143,7 @@ namespace Sheet
         }
       }
 
-      else pro = projectDataStringsC;
+      else pro = GetProjectInfo();
 
       try
       {
@@ -165,6 +167,8 @@ namespace Sheet
         pro.CopyTo(result, 0);
 
         File.WriteAllLines(projectDataFilePath, result);
+        // The cached order follows the file, as GetProjectFilesObjects sorts by it.
+        projectDataStringsC = pro;
       }
       catch (Exception ex) { }
     }
