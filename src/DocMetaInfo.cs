@@ -33,32 +33,38 @@ namespace Sheet
                     object prop_value;
                     string prop_name;
 
-                    //we get position
-                    prop_name = "caret_pos";
-                    if (refRTBE.notesOn == false && refRTBE.isHiddenText == true)
-                        prop_value = (refRTBE.hiddenBefore.Length + refRTBE.GetCaretPosition()).ToString();
-                    else if (refRTBE.notesOn == true)
-                        prop_value = refRTBE.caretMain.ToString();
-                    else
-                        prop_value = refRTBE.GetCaretPosition().ToString();
+                    // Closed even when a property cannot be added, so the file is not left locked.
+                    try
+                    {
+                        //we get position
+                        prop_name = "caret_pos";
+                        if (refRTBE.notesOn == false && refRTBE.isHiddenText == true)
+                            prop_value = (refRTBE.hiddenBefore.Length + refRTBE.GetCaretPosition()).ToString();
+                        else if (refRTBE.notesOn == true)
+                            prop_value = refRTBE.caretMain.ToString();
+                        else
+                            prop_value = refRTBE.GetCaretPosition().ToString();
 
-                    oDso.CustomProperties.Add(prop_name, ref prop_value);
+                        oDso.CustomProperties.Add(prop_name, ref prop_value);
 
-                    //we get limits
-                    prop_name = "limit";
-                    prop_value = Sheet.Properties.Settings.Default._defStatsLimit.ToString();
-                    oDso.CustomProperties.Add(prop_name, ref prop_value);
+                        //we get limits
+                        prop_name = "limit";
+                        prop_value = Sheet.Properties.Settings.Default._defStatsLimit.ToString();
+                        oDso.CustomProperties.Add(prop_name, ref prop_value);
 
-                    prop_name = "limit_unit";
-                    prop_value = Sheet.Properties.Settings.Default._defStatsLimitEnum.ToString();
-                    oDso.CustomProperties.Add(prop_name, ref prop_value);
+                        prop_name = "limit_unit";
+                        prop_value = Sheet.Properties.Settings.Default._defStatsLimitEnum.ToString();
+                        oDso.CustomProperties.Add(prop_name, ref prop_value);
 
-                    //we store if it's a partial
-                    prop_name = "partial";
-                    prop_value = refForm1.partialCountBase.ToString("0");
-                    oDso.CustomProperties.Add(prop_name, ref prop_value);
-
-                    oDso.Close(true);
+                        //we store if it's a partial
+                        prop_name = "partial";
+                        prop_value = refForm1.partialCountBase.ToString("0");
+                        oDso.CustomProperties.Add(prop_name, ref prop_value);
+                    }
+                    finally
+                    {
+                        oDso.Close(true);
+                    }
                     oDso = null;
                 }
             }

@@ -22,10 +22,10 @@ namespace Sheet
             do_mail();
         }
 
-        // Converts new lines into proper URL format
+        // Converts new lines, and every other reserved character, into proper URL format
         private string ConvertNewLines(string oldString)
         {
-                string changedString = oldString.Replace("\n", "%0A");
+                string changedString = Uri.EscapeDataString(oldString);
 
                 return changedString;
         }
@@ -36,7 +36,7 @@ namespace Sheet
             try
             {
                 string url = string.Format("mailto:{0}?subject={1}&body={2}",
-                                 e_address, subject, body);
+                                 e_address, Uri.EscapeDataString(subject), body);
                 Process.Start(url);
             }
             catch

@@ -16,6 +16,10 @@ namespace Sheet
         //---------------------------------------------
         public void PopulateSchemes()
         {
+            // The old tiles are disposed, not only removed, so their handles are freed.
+            foreach (Control tile in new System.Collections.ArrayList(panel4.Controls))
+                if (tile != label32)
+                    tile.Dispose();
             panel4.Controls.Clear();
             label32.Visible = false;
             // With no saved schemes, only the placeholder label is shown; it is re-added because
@@ -73,6 +77,7 @@ namespace Sheet
                 tit.Font = so.textFont;
                 tit.TextAlign = ContentAlignment.MiddleLeft;
                 tit.ForeColor = so.textColor;
+                tit.Tag = q;
                 //--------
                 //Textarea
                 pan.Width = 170;
@@ -137,6 +142,7 @@ namespace Sheet
                 panel4.Controls.Add(minus);
                 panel4.Controls.Add(plus);
                 panel4.Controls.Add(num);
+                panel4.Controls.Add(tit);
                 panel4.Controls.Add(lab);
                 panel4.Controls.Add(pan);
                 // Each tile advances by its width plus the gap, for example 170 + 10 = 180, so the
@@ -148,6 +154,7 @@ namespace Sheet
                 lab.MouseClick += OnMouseClickColorLabel;
                 lab.MouseLeave += OnMouseLeaveColorLabel;
                 num.MouseClick += OnMouseClickColorLabel;
+                tit.MouseClick += OnMouseClickColorLabel;
                 plus.MouseClick += OnUpdateButtonClick;
                 minus.MouseClick += OnDeleteButtonClick;
                 q++;

@@ -309,7 +309,7 @@ namespace Sheet
 		{
 			get {
 				DateTime uws=DateTime.Now;
-				return new DateTime(uws.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond);
+				return new DateTime(uws.Year, uws.Month, uws.Day, uws.Hour, uws.Minute, uws.Second, uws.Millisecond);
 			}
 		}
 		

@@ -66,8 +66,8 @@ namespace Sheet
       projectName = d.Name;
 
       // This is a substring test against the extension list, so ".t" would match a list holding
-      // ".txt".
-      isTextFile = Properties.Settings.Default._jumpsFileExtensions.ToLower().Contains(f.Extension.ToLower());
+      // ".txt"; a file without an extension is no text file.
+      isTextFile = f.Extension != "" && Properties.Settings.Default._jumpsFileExtensions.ToLower().Contains(f.Extension.ToLower());
 
       metaContentS = GetMetaContent();
 
@@ -159,9 +159,9 @@ namespace Sheet
       foreach (String s in fileTagSubstitutions)
       {
         String[] ss = s.Trim().Split(new Char[] { ':' });
-        // Each setting entry has the form color:tag and appends the tag after every occurrence of
+        // Each setting entry has the form color:tag and appends the tag after every word that is
         // the colour. An entry without a colon throws here.
-        meta = meta.Replace(ss[0].Trim(), ss[0].Trim() + " " + ss[1].Trim());
+        meta = Regex.Replace(meta, @"\b" + Regex.Escape(ss[0].Trim()) + @"\b", ss[0].Trim() + " " + ss[1].Trim());
       }
 
       return meta.ToLower().Trim();
