@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Sheet
 {
     /// <summary>
-    /// The preferences window: the saved colour schemes (Form2.Code4.cs), a preview of the
+    /// The preferences window: the saved colour schemes (Form2.Schemes.cs), a preview of the
     /// current look and the opacity of the main window.
     /// </summary>
     public partial class Form2 : Form
