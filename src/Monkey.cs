@@ -11,31 +11,31 @@ namespace Sheet
 {
 	public class Monkey
 	{
-		private Form1 opensesame;
+		private Form1 mainForm;
 		public string pluginPath;
 		public Jint.JintEngine pluginEngine;
 		
 		public Monkey(Form1 monkeyBase)
 		{
-			this.opensesame=monkeyBase;
+			this.mainForm=monkeyBase;
 		}
 		
 		public int runScript(string script)
 		{
 			Jint.JintEngine engine = new Jint.JintEngine();
-			Monkey hook=new Monkey(this.opensesame);
-			hook.pluginPath=null;
-			hook.pluginEngine=engine;
+			Monkey monkey=new Monkey(this.mainForm);
+			monkey.pluginPath=null;
+			monkey.pluginEngine=engine;
 			
 			engine.AllowClr(true);
 			engine.SetDebugMode(true);
 			engine.DisableSecurity();
 			
-			engine.SetParameter("monkey", hook);
+			engine.SetParameter("monkey", monkey);
 			engine.SetParameter("pluginEngine", engine);
 			
 			if (System.IO.File.Exists(script)) {
-				hook.pluginPath=script;
+				monkey.pluginPath=script;
 				script=System.IO.File.ReadAllText(script, System.Text.Encoding.UTF8);
 			}
 			
@@ -49,19 +49,19 @@ namespace Sheet
 		
 		public int include(string path)
 		{
-			string include2="";
-			string pathAdvanced=System.IO.Path.GetDirectoryName(this.pluginPath)+"/"+path;
+			string includePath="";
+			string pathBesidePlugin=System.IO.Path.GetDirectoryName(this.pluginPath)+"/"+path;
 			
-			if (System.IO.File.Exists(pathAdvanced)) {
-				include2=pathAdvanced;
+			if (System.IO.File.Exists(pathBesidePlugin)) {
+				includePath=pathBesidePlugin;
 			} else if (System.IO.File.Exists(path)) {
-				include2=path;
+				includePath=path;
 			} else {
 				return -1;
 			}
 			
 			try {
-				string inclScript=System.IO.File.ReadAllText(include2);
+				string inclScript=System.IO.File.ReadAllText(includePath);
 				this.pluginEngine.Run(inclScript, true);
 				return 1;
 			} catch (Exception) {
@@ -72,66 +72,66 @@ namespace Sheet
 		
 		public Form1 form
 		{
-			get { return this.opensesame; }
-			set { this.opensesame = value; }
+			get { return this.mainForm; }
+			set { this.mainForm = value; }
 		}
 		
 		public RichTextBoxExt richTextBox
 		{
-			get { return this.opensesame.richTextBoxExt1; }
-			set { this.opensesame.richTextBoxExt1 = value; }
+			get { return this.mainForm.richTextBoxExt1; }
+			set { this.mainForm.richTextBoxExt1 = value; }
 		}
 		
 		public string text
 		{
-			get { return this.opensesame.richTextBoxExt1.Text; }
-			set { this.opensesame.richTextBoxExt1.Text = value; }
+			get { return this.mainForm.richTextBoxExt1.Text; }
+			set { this.mainForm.richTextBoxExt1.Text = value; }
 		}
 		
 		public string selectedText
 		{
-			get { return this.opensesame.richTextBoxExt1.SelectedText; }
-			set { this.opensesame.richTextBoxExt1.SelectedText = value; }
+			get { return this.mainForm.richTextBoxExt1.SelectedText; }
+			set { this.mainForm.richTextBoxExt1.SelectedText = value; }
 		}
 		
 		public string document
 		{
-			get { return this.opensesame.richTextBoxExt1.PrepareForSave(); }
+			get { return this.mainForm.richTextBoxExt1.PrepareForSave(); }
 		}
 		
 		public ProjectFile documentInfo
 		{
 			get {
 			
-				if (this.opensesame.richTextBoxExt1.fileHolder==null || this.opensesame.richTextBoxExt1.fileHolder=="") {
+				if (this.mainForm.richTextBoxExt1.fileHolder==null || this.mainForm.richTextBoxExt1.fileHolder=="") {
 					return null;
 				} else {
-					return new ProjectFile(this.opensesame.richTextBoxExt1.fileHolder);
+					return new ProjectFile(this.mainForm.richTextBoxExt1.fileHolder);
 				}
 			}
 		}
 		
 		public System.Windows.Forms.ContextMenuStrip contextMenuStrip
 		{
-			get { return this.opensesame.contextMenuStrip1; }
-			set { this.opensesame.contextMenuStrip1 = value; }
+			get { return this.mainForm.contextMenuStrip1; }
+			set { this.mainForm.contextMenuStrip1 = value; }
 		}
 		
 		public string repositoryText
 		{
 			get {
-				string prepared=this.opensesame.richTextBoxExt1.PrepareForSave();
+				string prepared=this.mainForm.richTextBoxExt1.PrepareForSave();
 				try {
-					return this.opensesame.richTextBoxExt1.DelimitString(prepared)[1].Replace("\r\n", "\n");
+					return this.mainForm.richTextBoxExt1.DelimitString(prepared)[1].Replace("\r\n", "\n");
 				} catch (Exception) {
 					return "";
 				}
 			}
 			set {
-				if (this.opensesame.richTextBoxExt1.notesOn==true) {
-					this.opensesame.richTextBoxExt1.Text=value;
+				if (this.mainForm.richTextBoxExt1.notesOn==true) {
+					this.mainForm.richTextBoxExt1.Text=value;
 				} else {
-					this.opensesame.richTextBoxExt1.notesText=value;
+					this.mainForm.richTextBoxExt1.notesText=value;
 				}
 			}
 		}
@@ -139,18 +139,18 @@ namespace Sheet
 		public string mainText
 		{
 			get {
-				string prepared=this.opensesame.richTextBoxExt1.PrepareForSave();
+				string prepared=this.mainForm.richTextBoxExt1.PrepareForSave();
 				try {
-					return this.opensesame.richTextBoxExt1.DelimitString(prepared)[0].Replace("\r\n", "\n");
+					return this.mainForm.richTextBoxExt1.DelimitString(prepared)[0].Replace("\r\n", "\n");
 				} catch (Exception) {
 					return "";
 				}
 			}
 			set {
-				if (this.opensesame.richTextBoxExt1.notesOn==true) {
-					this.opensesame.richTextBoxExt1.mainText=value;
+				if (this.mainForm.richTextBoxExt1.notesOn==true) {
+					this.mainForm.richTextBoxExt1.mainText=value;
 				} else {
-					this.opensesame.richTextBoxExt1.Text=value;
+					this.mainForm.richTextBoxExt1.Text=value;
 				}
 			}
 		}
@@ -173,10 +173,10 @@ namespace Sheet
 		public string fileHolder
 		{
 			get {
-				if (this.opensesame.richTextBoxExt1.fileHolder==null) {
+				if (this.mainForm.richTextBoxExt1.fileHolder==null) {
 					return "-1";
 				} else {
-					return this.opensesame.richTextBoxExt1.fileHolder;
+					return this.mainForm.richTextBoxExt1.fileHolder;
 				}
 			}
 		}
@@ -184,10 +184,10 @@ namespace Sheet
 		public string fileDirectoryHolder
 		{
 			get {
-				if (this.opensesame.richTextBoxExt1.fileHolder==null) {
+				if (this.mainForm.richTextBoxExt1.fileHolder==null) {
 					return "-1";
 				} else {
-					return System.IO.Path.GetDirectoryName(this.opensesame.richTextBoxExt1.fileHolder);
+					return System.IO.Path.GetDirectoryName(this.mainForm.richTextBoxExt1.fileHolder);
 				}
 			}
 		}
@@ -195,70 +195,70 @@ namespace Sheet
 		public string fileName
 		{
 			get {
-				if (this.opensesame.richTextBoxExt1.fileHolder==null) {
+				if (this.mainForm.richTextBoxExt1.fileHolder==null) {
 					return "-1";
 				} else {
-					return System.IO.Path.GetFileName(this.opensesame.richTextBoxExt1.fileHolder);
+					return System.IO.Path.GetFileName(this.mainForm.richTextBoxExt1.fileHolder);
 				}
 			}
 		}
 		
 		public string customFileName
 		{
-			get { return this.opensesame.customFileName; }
+			get { return this.mainForm.customFileName; }
 			set {
-				this.opensesame.customFileName=value;
-				this.opensesame.__SetFileName();
-				this.opensesame.SetFileNameInControllBox();
+				this.mainForm.customFileName=value;
+				this.mainForm.__SetFileName();
+				this.mainForm.SetFileNameInControllBox();
 			}
 		}
 		
 		public System.Drawing.Color inkColor
 		{
-			get { return this.opensesame.richTextBoxExt1.ForeColor; }
+			get { return this.mainForm.richTextBoxExt1.ForeColor; }
 		}
 		
 		public System.Drawing.Color paperColor
 		{
-			get { return this.opensesame.richTextBoxExt1.BackColor; }
+			get { return this.mainForm.richTextBoxExt1.BackColor; }
 		}
 		
 		public System.Drawing.Color dimmedColor
 		{
-			get { return this.opensesame.GetDimmedColor(); }
+			get { return this.mainForm.GetDimmedColor(); }
 		}
 		
 		public System.Drawing.Font textFont
 		{
-			get { return this.opensesame.richTextBoxExt1.Font; }
+			get { return this.mainForm.richTextBoxExt1.Font; }
 		}
 		
 		public int caretPosition
 		{
-			get { return this.opensesame.richTextBoxExt1.SelectionStart; }
+			get { return this.mainForm.richTextBoxExt1.SelectionStart; }
 		}
 		
 		public int selectionStart
 		{
-			get { return this.opensesame.richTextBoxExt1.SelectionStart; }
+			get { return this.mainForm.richTextBoxExt1.SelectionStart; }
 		}
 		
 		public int selectionLength
 		{
-			get { return this.opensesame.richTextBoxExt1.SelectionLength; }
+			get { return this.mainForm.richTextBoxExt1.SelectionLength; }
 		}
 		
 		public int scrollPosition
 		{
-			get { return this.opensesame.richTextBoxExt1.ScrollPos.Y; }
+			get { return this.mainForm.richTextBoxExt1.ScrollPos.Y; }
 		}
 		
 		public int paragraphUnderCaretStart
 		{
 			get {
 				char[] sep={'/'};
-				string unsParts=this.opensesame.richTextBoxExt1.GetParagraphUnderCaret(this.opensesame.richTextBoxExt1.SelectionStart, false);
-				return Convert.ToInt32(unsParts.Split(sep)[0]);
+				string paragraph=this.mainForm.richTextBoxExt1.GetParagraphUnderCaret(this.mainForm.richTextBoxExt1.SelectionStart, false);
+				return Convert.ToInt32(paragraph.Split(sep)[0]);
 			}
 		}
 		
@@ -266,50 +266,50 @@ namespace Sheet
 		{
 			get {
 				char[] sep={'/'};
-				string unsParts=this.opensesame.richTextBoxExt1.GetParagraphUnderCaret(this.opensesame.richTextBoxExt1.SelectionStart, false);
-				return Convert.ToInt32(unsParts.Split(sep)[1]);
+				string paragraph=this.mainForm.richTextBoxExt1.GetParagraphUnderCaret(this.mainForm.richTextBoxExt1.SelectionStart, false);
+				return Convert.ToInt32(paragraph.Split(sep)[1]);
 			}
 		}
 		
 		public string wordUnderCaret
 		{
 			get {
-				return this.opensesame.richTextBoxExt1.GetWordUnderCaret();
+				return this.mainForm.richTextBoxExt1.GetWordUnderCaret();
 			}
 		}
 		
 		public int wordUnderCaretStart
 		{
 			get {
-				return this.opensesame.richTextBoxExt1.GetWordUnderCaretStartEnd()[0];
+				return this.mainForm.richTextBoxExt1.GetWordUnderCaretStartEnd()[0];
 			}
 		}
 		
 		public int wordUnderCaretEnd
 		{
 			get {
-				return this.opensesame.richTextBoxExt1.GetWordUnderCaretStartEnd()[1];
+				return this.mainForm.richTextBoxExt1.GetWordUnderCaretStartEnd()[1];
 			}
 		}
 		
 		public int words
 		{
 			get {
-				Statistics stats=new Statistics(this.opensesame.richTextBoxExt1.Text);
+				Statistics stats=new Statistics(this.mainForm.richTextBoxExt1.Text);
 				return stats.GetWords();
 			}
 		}
 		
 		public bool isSaved
 		{
-			get { return !this.opensesame.richTextBoxExt1.textChanged; }
+			get { return !this.mainForm.richTextBoxExt1.textChanged; }
 		}
 		
 		public DateTime dateTimeNow
 		{
 			get {
-				DateTime uws=DateTime.Now;
-				return new DateTime(uws.Year, uws.Month, uws.Day, uws.Hour, uws.Minute, uws.Second, uws.Millisecond);
+				DateTime now=DateTime.Now;
+				return new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second, now.Millisecond);
 			}
 		}
 		
@@ -353,74 +353,74 @@ namespace Sheet
 		
 		public event System.EventHandler extendedShortcutFiredE
 		{
-			add { this.opensesame.richTextBoxExt1.ExtendedCommandExecuted+=new System.EventHandler<RichTextBoxExt.ExtendedCommandEventArgs>(value.Invoke); }
-			remove { this.opensesame.richTextBoxExt1.ExtendedCommandExecuted-=new System.EventHandler<RichTextBoxExt.ExtendedCommandEventArgs>(value.Invoke); }
+			add { this.mainForm.richTextBoxExt1.ExtendedCommandExecuted+=new System.EventHandler<RichTextBoxExt.ExtendedCommandEventArgs>(value.Invoke); }
+			remove { this.mainForm.richTextBoxExt1.ExtendedCommandExecuted-=new System.EventHandler<RichTextBoxExt.ExtendedCommandEventArgs>(value.Invoke); }
 		}
 		
 		public event System.EventHandler beforeOpenE
 		{
-			add { this.opensesame.richTextBoxExt1.BeforeOpenExecuted+=new System.EventHandler<RichTextBoxExt.BeforeOpenEventArgs>(value.Invoke); }
-			remove { this.opensesame.richTextBoxExt1.BeforeOpenExecuted-=new System.EventHandler<RichTextBoxExt.BeforeOpenEventArgs>(value.Invoke); }
+			add { this.mainForm.richTextBoxExt1.BeforeOpenExecuted+=new System.EventHandler<RichTextBoxExt.BeforeOpenEventArgs>(value.Invoke); }
+			remove { this.mainForm.richTextBoxExt1.BeforeOpenExecuted-=new System.EventHandler<RichTextBoxExt.BeforeOpenEventArgs>(value.Invoke); }
 		}
 		
 		public event System.EventHandler beforeSaveE
 		{
-			add { this.opensesame.richTextBoxExt1.BeforeSaveExecuted+=new System.EventHandler<RichTextBoxExt.BeforeSaveEventArgs>(value.Invoke); }
-			remove { this.opensesame.richTextBoxExt1.BeforeSaveExecuted-=new System.EventHandler<RichTextBoxExt.BeforeSaveEventArgs>(value.Invoke); }
+			add { this.mainForm.richTextBoxExt1.BeforeSaveExecuted+=new System.EventHandler<RichTextBoxExt.BeforeSaveEventArgs>(value.Invoke); }
+			remove { this.mainForm.richTextBoxExt1.BeforeSaveExecuted-=new System.EventHandler<RichTextBoxExt.BeforeSaveEventArgs>(value.Invoke); }
 		}
 		
 		public event System.EventHandler textChangedE
 		{
-			add { this.opensesame.richTextBoxExt1.TextChanged+=value; }
-			remove { this.opensesame.richTextBoxExt1.TextChanged-=value; }
+			add { this.mainForm.richTextBoxExt1.TextChanged+=value; }
+			remove { this.mainForm.richTextBoxExt1.TextChanged-=value; }
 		}
 		
 		public event System.EventHandler selectionChangedE
 		{
-			add { this.opensesame.richTextBoxExt1.SelectionChanged+=value; }
-			remove { this.opensesame.richTextBoxExt1.SelectionChanged-=value; }
+			add { this.mainForm.richTextBoxExt1.SelectionChanged+=value; }
+			remove { this.mainForm.richTextBoxExt1.SelectionChanged-=value; }
 		}
 		
 		public event System.EventHandler appLoadedE
 		{
-			add { this.opensesame.Load+=value; }
-			remove { this.opensesame.Load-=value; }
+			add { this.mainForm.Load+=value; }
+			remove { this.mainForm.Load-=value; }
 		}
 		
 		public event System.Windows.Forms.FormClosingEventHandler appClosingE
 		{
-			add { this.opensesame.FormClosing+=value; }
-			remove { this.opensesame.FormClosing-=value; }
+			add { this.mainForm.FormClosing+=value; }
+			remove { this.mainForm.FormClosing-=value; }
 		}
 		
 		public event System.Windows.Forms.KeyEventHandler keyUpE
 		{
-			add { this.opensesame.richTextBoxExt1.KeyUp+=value; }
-			remove { this.opensesame.richTextBoxExt1.KeyUp-=value; }
+			add { this.mainForm.richTextBoxExt1.KeyUp+=value; }
+			remove { this.mainForm.richTextBoxExt1.KeyUp-=value; }
 		}
 		
 		public event System.Windows.Forms.KeyEventHandler keyDownE
 		{
-			add { this.opensesame.richTextBoxExt1.KeyDown+=value; }
-			remove { this.opensesame.richTextBoxExt1.KeyDown-=value; }
+			add { this.mainForm.richTextBoxExt1.KeyDown+=value; }
+			remove { this.mainForm.richTextBoxExt1.KeyDown-=value; }
 		}
 		
 		public event System.Windows.Forms.MouseEventHandler mouseUpE
 		{
-			add { this.opensesame.richTextBoxExt1.MouseUp+=value; }
-			remove { this.opensesame.richTextBoxExt1.MouseUp-=value; }
+			add { this.mainForm.richTextBoxExt1.MouseUp+=value; }
+			remove { this.mainForm.richTextBoxExt1.MouseUp-=value; }
 		}
 		
 		public event System.Windows.Forms.MouseEventHandler mouseDownE
 		{
-			add { this.opensesame.richTextBoxExt1.MouseDown+=value; }
-			remove { this.opensesame.richTextBoxExt1.MouseDown-=value; }
+			add { this.mainForm.richTextBoxExt1.MouseDown+=value; }
+			remove { this.mainForm.richTextBoxExt1.MouseDown-=value; }
 		}
 		
 		public event System.Windows.Forms.MouseEventHandler mouseMoveE
 		{
-			add { this.opensesame.richTextBoxExt1.MouseMove+=value; }
-			remove { this.opensesame.richTextBoxExt1.MouseMove-=value; }
+			add { this.mainForm.richTextBoxExt1.MouseMove+=value; }
+			remove { this.mainForm.richTextBoxExt1.MouseMove-=value; }
 		}
 		
 		
@@ -527,28 +527,28 @@ namespace Sheet
 		public int getSentenceUnderCaretStart(string reg)
 		{
 			Regex myreg=new Regex(reg, RegexOptions.Multiline | RegexOptions.RightToLeft);
-			Match mymatch=myreg.Match(this.opensesame.richTextBoxExt1.Text, this.opensesame.richTextBoxExt1.SelectionStart);
+			Match mymatch=myreg.Match(this.mainForm.richTextBoxExt1.Text, this.mainForm.richTextBoxExt1.SelectionStart);
 			return mymatch.Index;
 		}
 		
 		public int getSentenceUnderCaretStart()
 		{
 			Regex myreg=new Regex("^|(?<=[.;?!]\\W?\\s+)", RegexOptions.Multiline | RegexOptions.RightToLeft);
-			Match mymatch=myreg.Match(this.opensesame.richTextBoxExt1.Text, this.opensesame.richTextBoxExt1.SelectionStart);
+			Match mymatch=myreg.Match(this.mainForm.richTextBoxExt1.Text, this.mainForm.richTextBoxExt1.SelectionStart);
 			return mymatch.Index;
 		}
 		
 		public int getSentenceUnderCaretEnd(string reg)
 		{
 			Regex myreg=new Regex(reg, RegexOptions.Multiline);
-			Match mymatch=myreg.Match(this.opensesame.richTextBoxExt1.Text, this.opensesame.richTextBoxExt1.SelectionStart);
+			Match mymatch=myreg.Match(this.mainForm.richTextBoxExt1.Text, this.mainForm.richTextBoxExt1.SelectionStart);
 			return mymatch.Index;
 		}
 		
 		public int getSentenceUnderCaretEnd()
 		{
 			Regex myreg=new Regex("(?<=[.;?!]\\W?) +|$", RegexOptions.Multiline);
-			Match mymatch=myreg.Match(this.opensesame.richTextBoxExt1.Text, this.opensesame.richTextBoxExt1.SelectionStart);
+			Match mymatch=myreg.Match(this.mainForm.richTextBoxExt1.Text, this.mainForm.richTextBoxExt1.SelectionStart);
 			return mymatch.Index;
 		}
 		
@@ -560,22 +560,21 @@ namespace Sheet
 		public string[] getPartsFromFile(string fileHolder)
 		{
 			if (System.IO.File.Exists(fileHolder)) {
-				string equipm=System.IO.File.ReadAllText(fileHolder);
-				if (this.opensesame.richTextBoxExt1.CheckForNotes(equipm)) {
-				string[] contPar=this.opensesame.richTextBoxExt1.DelimitString(equipm);
-					return contPar;
+				string fileText=System.IO.File.ReadAllText(fileHolder);
+				if (this.mainForm.richTextBoxExt1.CheckForNotes(fileText)) {
+					return this.mainForm.richTextBoxExt1.DelimitString(fileText);
 				} else {
-						return new string[] { equipm, "" };
+					return new string[] { fileText, "" };
 				}
 			} else {
-					return new string[] { "-1", "-1" };
+				return new string[] { "-1", "-1" };
 			}
 		}
 		
 		public bool openWmFile(string filePath)
 		{
 			try {
-				this.opensesame.richTextBoxExt1.OpenRecentFile(filePath);
+				this.mainForm.richTextBoxExt1.OpenRecentFile(filePath);
 				return true;
 			} catch (Exception) {
 				return false;
@@ -585,7 +584,7 @@ namespace Sheet
 		public bool saveWmFile(string filePath)
 		{
 			try {
-				this.opensesame.richTextBoxExt1.GeneralSave(filePath);
+				this.mainForm.richTextBoxExt1.GeneralSave(filePath);
 				return true;
 			} catch (Exception) {
 				return false;
@@ -604,58 +603,58 @@ namespace Sheet
 		
 		public void goFromScratch()
 		{
-			this.opensesame.richTextBoxExt1.DocNew();
+			this.mainForm.richTextBoxExt1.DocNew();
 		}
 		
 		public void replaceText(int start, int length, string text, bool selected=false)
 		{
-			int originalScroll=this.opensesame.richTextBoxExt1.ScrollPos.Y;
-			string textNew=this.opensesame.richTextBoxExt1.Text.Remove(start, length);
+			int originalScroll=this.mainForm.richTextBoxExt1.ScrollPos.Y;
+			string textNew=this.mainForm.richTextBoxExt1.Text.Remove(start, length);
 			textNew=textNew.Insert(start, text);
-			this.opensesame.richTextBoxExt1.Text=textNew;
+			this.mainForm.richTextBoxExt1.Text=textNew;
 			this.moveCaret(start+text.Length);
 			this.scrollToPosition(originalScroll);
 			this.performSyntaxColoring();
 			
 			if (selected==true) {
-				this.opensesame.richTextBoxExt1.Select(start, text.Length);
+				this.mainForm.richTextBoxExt1.Select(start, text.Length);
 			}
 			
-			this.opensesame.richTextBoxExt1.Invalidate();
+			this.mainForm.richTextBoxExt1.Invalidate();
 		}
 		
 		public void moveCaret(int position)
 		{
-			if (position>this.opensesame.richTextBoxExt1.TextLength) {
-				position=this.opensesame.richTextBoxExt1.TextLength;
+			if (position>this.mainForm.richTextBoxExt1.TextLength) {
+				position=this.mainForm.richTextBoxExt1.TextLength;
 			} else if (position<0) {
 				position=0;
 			}
 			
-			this.opensesame.richTextBoxExt1.DeselectAll();
-			this.opensesame.richTextBoxExt1.SelectionStart=position;
+			this.mainForm.richTextBoxExt1.DeselectAll();
+			this.mainForm.richTextBoxExt1.SelectionStart=position;
 		}
 		
 		public void scrollToCaret()
 		{
-			this.opensesame.richTextBoxExt1.ScrollToCaret();
-			this.opensesame.richTextBoxExt1.OffsetOnTop(4);
-			this.opensesame.richTextBoxExt1.Refresh();
+			this.mainForm.richTextBoxExt1.ScrollToCaret();
+			this.mainForm.richTextBoxExt1.OffsetOnTop(4);
+			this.mainForm.richTextBoxExt1.Refresh();
 		}
 		
 		public void scrollToPosition(int position)
 		{
-			this.opensesame.richTextBoxExt1.ScrollPos=new System.Drawing.Point(0, position);
+			this.mainForm.richTextBoxExt1.ScrollPos=new System.Drawing.Point(0, position);
 		}
 		
 		public void select(int start, int length)
 		{
-			this.opensesame.richTextBoxExt1.Select(start, length);
+			this.mainForm.richTextBoxExt1.Select(start, length);
 		}
 		
 		public void selectAll()
 		{
-			this.opensesame.richTextBoxExt1.SelectAll();
+			this.mainForm.richTextBoxExt1.SelectAll();
 		}
 		
 		public int getWordsFromString(string str)
@@ -684,29 +683,28 @@ namespace Sheet
 		
 		public void performSyntaxColoring()
 		{
-			this.opensesame.richTextBoxExt1.UpdateWholeText(0, 0);
+			this.mainForm.richTextBoxExt1.UpdateWholeText(0, 0);
 		}
 		
 		public void showNotice(string noticeText, bool autohide=true, bool sound=false)
 		{
-			int intHide=(autohide==true ? 1 : 0);
-			this.opensesame.__ShowNotice(noticeText, intHide, sound);
+			this.mainForm.__ShowNotice(noticeText, autohide ? 1 : 0, sound);
 		}
 		
 		public void suspendLayout()
 		{
-			this.opensesame.StopLayout();
+			this.mainForm.StopLayout();
 		}
 		
 		public void resumeLayout()
 		{
-			this.opensesame.RestartLayout();
+			this.mainForm.RestartLayout();
 		}
 		
 		public void playSound(string source=null)
 		{
 			if (source==null) {
-				this.opensesame.richTextBoxExt1.beepSound.Play();
+				this.mainForm.richTextBoxExt1.beepSound.Play();
 			} else {
 				if (System.IO.File.Exists(source)==true) {
 					var playEngine=new IrrKlang.ISoundEngine();
@@ -719,13 +717,12 @@ namespace Sheet
 		public string encryptString(string input, string password)
 		{
 			Crypto crypter=new Crypto();
-						crypter.passPhrase=password;
-						crypter.saltValue="luoiewulkjdsfljfls";
-						crypter.hashAlgorithm="MD5";
-						crypter.passwordIterations=1;
-						crypter.initVector="thisis16bitstrng";
-						crypter.keySize=128;
-			
+			crypter.passPhrase=password;
+			crypter.saltValue="luoiewulkjdsfljfls";
+			crypter.hashAlgorithm="MD5";
+			crypter.passwordIterations=1;
+			crypter.initVector="thisis16bitstrng";
+			crypter.keySize=128;
 			
 			return crypter.Encrypt(input);
 		}
@@ -733,19 +730,19 @@ namespace Sheet
 		public string decryptString(string input, string password)
 		{
 			Crypto crypter=new Crypto();
-						crypter.passPhrase=password;
-						crypter.saltValue="luoiewulkjdsfljfls";
-						crypter.hashAlgorithm="MD5";
-						crypter.passwordIterations=1;
-						crypter.initVector="thisis16bitstrng";
-						crypter.keySize=128;
+			crypter.passPhrase=password;
+			crypter.saltValue="luoiewulkjdsfljfls";
+			crypter.hashAlgorithm="MD5";
+			crypter.passwordIterations=1;
+			crypter.initVector="thisis16bitstrng";
+			crypter.keySize=128;
 			
 			return crypter.Decrypt(input);
 		}
 		
 		public PluginBlankForm getBlankPluginForm(int w, int h)
 		{
-			return new PluginBlankForm(this.opensesame, w, h);
+			return new PluginBlankForm(this.mainForm, w, h);
 		}
 		
 		public ListViewExt getBlankListView()

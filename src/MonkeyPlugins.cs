@@ -15,12 +15,12 @@ namespace Sheet
     /// </summary>
     internal class MonkeyPlugins
     {
-        private Form1 opensesame;
+        private Form1 mainForm;
         private string pluginsDirectory;
 
         public MonkeyPlugins(Form1 monkeyBase)
         {
-            opensesame = monkeyBase;
+            mainForm = monkeyBase;
             pluginsDirectory = Application.StartupPath + "/plugins/";
         }
 
@@ -100,7 +100,7 @@ namespace Sheet
 
         public void ShowPluginsContextMenu(MonkeyContextMenu menu)
         {
-            menu.Show(new Point(opensesame.Location.X + opensesame.richTextBoxExt1.Location.X, opensesame.Location.Y + opensesame.richTextBoxExt1.Location.Y + 50));
+            menu.Show(new Point(mainForm.Location.X + mainForm.richTextBoxExt1.Location.X, mainForm.Location.Y + mainForm.richTextBoxExt1.Location.Y + 50));
 
             // Items[0] is the first plugin, the "empty" label, or the donors-only notice when
             // unregistered.
@@ -163,7 +163,7 @@ namespace Sheet
         public void NewJintEgine(string path)
         {
             JintEngine engine = new JintEngine();
-            Monkey monkey = new Monkey(opensesame);
+            Monkey monkey = new Monkey(mainForm);
             monkey.pluginPath = path;
             monkey.pluginEngine = engine;
 
@@ -209,7 +209,7 @@ namespace Sheet
 
             foreach (string folder in GetPluginSubFolders())
             {
-                MonkeyPlugin plugin = new MonkeyPlugin(folder, opensesame);
+                MonkeyPlugin plugin = new MonkeyPlugin(folder, mainForm);
                 plugins.Add(plugin);
             }
 
@@ -219,14 +219,14 @@ namespace Sheet
 
     internal class MonkeyPlugin
     {
-        private Form1 opensesame;
+        private Form1 mainForm;
         public string pluginDirectoryPath;
         public string pluginName;
         public List<MonkeyPluginPart> pluginParts = new List<MonkeyPluginPart>();
 
         public MonkeyPlugin(string path, Form1 monkeyBase)
         {
-            opensesame = monkeyBase;
+            mainForm = monkeyBase;
             pluginDirectoryPath = path;
             SetPluginName();
             SetPluginParts();
