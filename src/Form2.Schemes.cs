@@ -32,23 +32,24 @@ namespace Sheet
                 return;
             }
 
-            // x is the left edge of the next tile, t the gap between tiles and q the index of the
-            // scheme in the settings collection, so tiles run left to right in collection order.
-            int x = 5, t = 10, q = 0;
+            // x is the left edge of the next tile and schemeIndex the index of the scheme in the
+            // settings collection, so tiles run left to right in collection order.
+            int x = 5, gap = 10, schemeIndex = 0;
             panel4.SuspendLayout();
 
-            Label lab, pan, tit, num, minus, plus;
+            Label lab, pan, tit, num, delete, update;
 
             // Each scheme becomes one tile built from six labels that share the same left edge x;
-            // the Tag on the clickable ones holds q so a handler can find its entry again.
+            // the Tag on the clickable ones holds schemeIndex so a handler can find its entry
+            // again.
             foreach (string ser in Properties.Settings.Default._colorsAndFontsCollection)
             {
                 lab = new Label();
                 pan = new Label();
                 tit = new Label();
                 num = new Label();
-                minus = new Label();
-                plus = new Label();
+                delete = new Label();
+                update = new Label();
                 //deserialize each of the properties
                 SchemeObject so = DeserializeProperties(ser);
                 //---------
@@ -63,7 +64,7 @@ namespace Sheet
                 lab.Text = "Abc";
                 lab.Font = so.textFont;
                 lab.ForeColor = so.textColor;
-                lab.Tag = q; // position in serialized settings string collection
+                lab.Tag = schemeIndex; // position in serialized settings string collection
                 //--------
                 // Heading
                 tit.Width = 170;
@@ -77,7 +78,7 @@ namespace Sheet
                 tit.Font = so.textFont;
                 tit.TextAlign = ContentAlignment.MiddleLeft;
                 tit.ForeColor = so.textColor;
-                tit.Tag = q;
+                tit.Tag = schemeIndex;
                 //--------
                 //Textarea
                 pan.Width = 170;
@@ -110,44 +111,44 @@ namespace Sheet
                 // The info bar font is forced to size 8 so the sample "000" fits the 27 pixel high
                 // strip whatever size the scheme stores.
                 num.Font = NumericProgresBar.ChangeFontSize(so.infoBarFont, 8);
-                num.Tag = q;
+                num.Tag = schemeIndex;
 
                 //-----------
-                //Minus button
-                minus.Width = 17;
-                minus.Height = 17;
-                minus.Top = 90;
-                minus.TextAlign = ContentAlignment.MiddleCenter;
-                minus.Left = x + 5;
-                minus.Cursor = Cursors.Hand;
-                minus.Padding = new Padding(1, 0, 0, 0);
-                minus.Text = "x";
-                minus.Tag = q;
-                minus.BackColor = SystemColors.ButtonFace;
+                //Delete button
+                delete.Width = 17;
+                delete.Height = 17;
+                delete.Top = 90;
+                delete.TextAlign = ContentAlignment.MiddleCenter;
+                delete.Left = x + 5;
+                delete.Cursor = Cursors.Hand;
+                delete.Padding = new Padding(1, 0, 0, 0);
+                delete.Text = "x";
+                delete.Tag = schemeIndex;
+                delete.BackColor = SystemColors.ButtonFace;
 
                 //-----------
-                //Equal button
-                plus.Width = 17;
-                plus.Height = 17;
-                plus.Top = 90;
-                plus.TextAlign = ContentAlignment.MiddleCenter;
-                plus.Left = x + 27;
-                plus.Cursor = Cursors.Hand;
-                plus.Padding = new Padding(0, 0, 0, 0);
-                plus.Text = "=";
-                plus.Tag = q;
-                plus.BackColor = SystemColors.ButtonFace;
+                //Update button
+                update.Width = 17;
+                update.Height = 17;
+                update.Top = 90;
+                update.TextAlign = ContentAlignment.MiddleCenter;
+                update.Left = x + 27;
+                update.Cursor = Cursors.Hand;
+                update.Padding = new Padding(0, 0, 0, 0);
+                update.Text = "=";
+                update.Tag = schemeIndex;
+                update.BackColor = SystemColors.ButtonFace;
 
                 //--------
-                panel4.Controls.Add(minus);
-                panel4.Controls.Add(plus);
+                panel4.Controls.Add(delete);
+                panel4.Controls.Add(update);
                 panel4.Controls.Add(num);
                 panel4.Controls.Add(tit);
                 panel4.Controls.Add(lab);
                 panel4.Controls.Add(pan);
                 // Each tile advances by its width plus the gap, for example 170 + 10 = 180, so the
                 // third tile starts at 5 + 2 * 180 = 365.
-                x += lab.Width + t;
+                x += lab.Width + gap;
 
                 //Events
                 lab.MouseEnter += OnMouseEnterColorLabel;
@@ -155,14 +156,14 @@ namespace Sheet
                 lab.MouseLeave += OnMouseLeaveColorLabel;
                 num.MouseClick += OnMouseClickColorLabel;
                 tit.MouseClick += OnMouseClickColorLabel;
-                plus.MouseClick += OnUpdateButtonClick;
-                minus.MouseClick += OnDeleteButtonClick;
-                q++;
+                update.MouseClick += OnUpdateButtonClick;
+                delete.MouseClick += OnDeleteButtonClick;
+                schemeIndex++;
             }
             panel4.ResumeLayout();
             // Scrolling is switched on only past three tiles; the saved position is restored so
             // that updating or deleting a scheme does not jump the view back to the start.
-            if (q > 3)
+            if (schemeIndex > 3)
             {
                 panel4.AutoScroll = true;
                 // AutoScrollPosition is read back as a negative offset but set with a positive
@@ -197,7 +198,6 @@ namespace Sheet
 
         public void OnMouseEnterColorLabel(object sender, EventArgs e)
         {
-            Label lab = (Label)sender;
             // Focusing the panel while the pointer is over a tile lets the mouse wheel scroll the
             // tile strip; focus goes back to the tab control on leave.
             panel4.Focus();
@@ -205,7 +205,6 @@ namespace Sheet
 
         public void OnMouseLeaveColorLabel(object sender, EventArgs e)
         {
-            Label lab = (Label)sender;
             tabControl1.Focus();
         }
 
@@ -231,14 +230,12 @@ namespace Sheet
             // 0.95 becomes 95; SerializeProperties divides by 100 on the way out.
             Properties.Settings.Default._opacity = so.opacity * 100;
             Properties.Settings.Default._pbarNumericFont = so.infoBarFont;
-            // The stored sizes are integers in the scheme but decimals in settings, so they are
-            // cast on assignment.
-            Properties.Settings.Default._infoBarDecrFont = (decimal)so.smallerInWindow;
+            Properties.Settings.Default._infoBarDecrFont = so.smallerInWindow;
             Properties.Settings.Default._syntaxColoringHeadBold = so.headingBold;
             Properties.Settings.Default._syntaxColoringHeadItalic = so.headingItalic;
             Properties.Settings.Default._syntaxColoringHeadUnderline = so.headingUnderline;
             Properties.Settings.Default._syntaxColoringHeadCenter = so.headingCenter;
-            Properties.Settings.Default._syntaxColoringHeadRelSize = (decimal)so.headingPlusSize;
+            Properties.Settings.Default._syntaxColoringHeadRelSize = so.headingPlusSize;
             //update the heading font so we won't have to do it during updating the single paragraphs:
             Font hfont = new Font(Properties.Settings.Default._textFont.FontFamily,
                     Properties.Settings.Default._textFont.Size +
@@ -351,35 +348,34 @@ namespace Sheet
                 sp.headingPlusSize = "0";
             }
             // Define type converters for main settings data types
-            TypeConverter col = TypeDescriptor.GetConverter(typeof(Color));
-            TypeConverter fon = TypeDescriptor.GetConverter(typeof(Font));
-            TypeConverter nur = TypeDescriptor.GetConverter(typeof(Int32));
-            TypeConverter doube = TypeDescriptor.GetConverter(typeof(Double));
-            TypeConverter bole = TypeDescriptor.GetConverter(typeof(Boolean));
+            TypeConverter colorConverter = TypeDescriptor.GetConverter(typeof(Color));
+            TypeConverter fontConverter = TypeDescriptor.GetConverter(typeof(Font));
+            TypeConverter intConverter = TypeDescriptor.GetConverter(typeof(Int32));
+            TypeConverter doubleConverter = TypeDescriptor.GetConverter(typeof(Double));
+            TypeConverter boolConverter = TypeDescriptor.GetConverter(typeof(Boolean));
 
             //convert the string type to the appropriate setting type
-            so.backColor = (Color)col.ConvertFromString(null, CultureInfo.InvariantCulture, sp.backColor);
-            so.textColor = (Color)col.ConvertFromString(null, CultureInfo.InvariantCulture, sp.textColor);
-            so.textFont = (Font)fon.ConvertFromString(null, CultureInfo.InvariantCulture, sp.textFont);
-            so.inverseColors1 = (bool)bole.ConvertFromString(null, CultureInfo.InvariantCulture, sp.inverseColors1);
-            so.inverseColors2 = (bool)bole.ConvertFromString(null, CultureInfo.InvariantCulture, sp.inverseColors2);
-            so.elementsDim = (Int32)nur.ConvertFromString(null, CultureInfo.InvariantCulture, sp.elementsDim);
-            so.opacity = (Double)doube.ConvertFromString(null, CultureInfo.InvariantCulture, sp.opacity);
-            so.infoBarFont = (Font)fon.ConvertFromString(null, CultureInfo.InvariantCulture, sp.infoBarFont);
-            so.smallerInWindow = (Int32)nur.ConvertFromString(null, CultureInfo.InvariantCulture, sp.smallerInWindow);
-            so.headingBold = (bool)bole.ConvertFromString(null, CultureInfo.InvariantCulture, sp.headingBold);
-            so.headingItalic = (bool)bole.ConvertFromString(null, CultureInfo.InvariantCulture, sp.headingItalic);
-            so.headingUnderline = (bool)bole.ConvertFromString(null, CultureInfo.InvariantCulture, sp.headingUnderline);
-            so.headingCenter = (bool)bole.ConvertFromString(null, CultureInfo.InvariantCulture, sp.headingCenter);
-            so.headingPlusSize = (Int32)nur.ConvertFromString(null, CultureInfo.InvariantCulture, sp.headingPlusSize);
+            so.backColor = (Color)colorConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.backColor);
+            so.textColor = (Color)colorConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.textColor);
+            so.textFont = (Font)fontConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.textFont);
+            so.inverseColors1 = (bool)boolConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.inverseColors1);
+            so.inverseColors2 = (bool)boolConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.inverseColors2);
+            so.elementsDim = (Int32)intConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.elementsDim);
+            so.opacity = (Double)doubleConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.opacity);
+            so.infoBarFont = (Font)fontConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.infoBarFont);
+            so.smallerInWindow = (Int32)intConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.smallerInWindow);
+            so.headingBold = (bool)boolConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.headingBold);
+            so.headingItalic = (bool)boolConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.headingItalic);
+            so.headingUnderline = (bool)boolConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.headingUnderline);
+            so.headingCenter = (bool)boolConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.headingCenter);
+            so.headingPlusSize = (Int32)intConverter.ConvertFromString(null, CultureInfo.InvariantCulture, sp.headingPlusSize);
             return so;
         }
 
         public string GetStringFromObject(object obj)
         {
             TypeConverter objectTypeConverter = TypeDescriptor.GetConverter(obj);
-            string stringValue = objectTypeConverter.ConvertToString(null, CultureInfo.InvariantCulture, obj);
-            return stringValue;
+            return objectTypeConverter.ConvertToString(null, CultureInfo.InvariantCulture, obj);
         }
     }
 }
