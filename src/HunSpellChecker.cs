@@ -15,9 +15,9 @@ namespace Sheet
     class HunSpellChecker
     {
         RichTextBoxExt RTB;
-        Hunspell hu;
-        LangConfig lng;
-        MyThes th;
+        Hunspell hunspell;
+        LangConfig language;
+        MyThes thesaurus;
         List<LangConfig> installedLanguages;
         string customDicPath = System.Windows.Forms.Application.StartupPath + "/dictionaries/custom_dictionary.txt";
 
@@ -57,16 +57,16 @@ namespace Sheet
         public string currentWord = "";
         public Dictionary<string, string> replacementsForTheSession = new Dictionary<string, string>();
 
-        public HunSpellChecker(RichTextBoxExt r, LangConfig l, List<LangConfig> il)
+        public HunSpellChecker(RichTextBoxExt richTextBox, LangConfig language, List<LangConfig> languages)
         {
-            RTB = r;
-            lng = l;
-            installedLanguages = il;
+            RTB = richTextBox;
+            this.language = language;
+            installedLanguages = languages;
 
-            hu = new Hunspell(l.affFile, l.dicFile);
-            if (lng.hasThesaurus)
+            hunspell = new Hunspell(language.affFile, language.dicFile);
+            if (language.hasThesaurus)
             {
-                th = new MyThes(l.datFile);
+                thesaurus = new MyThes(language.datFile);
             }
 
             LoadWordsFromDic();
@@ -74,7 +74,7 @@ namespace Sheet
             spellContextMenu = new SpellContextMenu();
             hunSpellUI = new HunSpellUI();
             PopulateInstalledLngMenu();
-            hunSpellUI.label4.Text = lng.langCode;
+            hunSpellUI.label4.Text = language.langCode;
 
             spellContextMenu.ItemClicked += new ToolStripItemClickedEventHandler(spellContextMenu_ItemClicked);
             spellContextMenu.KeyUp += new KeyEventHandler(spellContextMenu_KeyUp);
@@ -179,7 +179,7 @@ namespace Sheet
         {
             // Added to the live dictionary only, so the word is accepted until the dictionary is
             // reloaded; AddToDic also writes it to the custom file.
-            hu.Add(currentWord);
+            hunspell.Add(currentWord);
             SpellNextWord();
         }
 
@@ -310,7 +310,7 @@ namespace Sheet
         {
             // The chosen dictionary may have been changed elsewhere in settings; reload before
             // checking.
-            if (lng.langCode != Sheet.Properties.Settings.Default._spellSelectedDicHunspell)
+            if (language.langCode != Sheet.Properties.Settings.Default._spellSelectedDicHunspell)
                 SetNewLanguage(Sheet.Properties.Settings.Default._spellSelectedDicHunspell);
 
             int[] curWord = RTB.GetWordUnderCaretStartEnd();
@@ -320,9 +320,9 @@ namespace Sheet
             Point p = RTB.PointToScreen(RTB.GetPositionFromCharIndex(RTB.SelectionStart + RTB.SelectionLength));
 
             // Correct words show synonyms only when a thesaurus exists; otherwise nothing opens.
-            if (hu.Spell(word.Trim()))
+            if (hunspell.Spell(word.Trim()))
             {
-                if (lng.hasThesaurus)
+                if (language.hasThesaurus)
                 {
                     spellContextMenu.isThesaurus = true;
                     ShowSpellContextMenu(word, GetSynonims(word), p);
@@ -331,7 +331,7 @@ namespace Sheet
             else
             {
                 spellContextMenu.isThesaurus = false;
-                ShowSpellContextMenu(word, hu.Suggest(word), p);
+                ShowSpellContextMenu(word, hunspell.Suggest(word), p);
             }
         }
 
@@ -353,7 +353,7 @@ namespace Sheet
 
             shift = 0;
 
-            if (lng.langCode != Sheet.Properties.Settings.Default._spellSelectedDicHunspell)
+            if (language.langCode != Sheet.Properties.Settings.Default._spellSelectedDicHunspell)
                 SetNewLanguage(Sheet.Properties.Settings.Default._spellSelectedDicHunspell);
 
             hunSpellUI.listView1.Items.Clear();
@@ -366,14 +366,14 @@ namespace Sheet
                 sessionIndexStart = 0;
                 sessionIndexEnd = RTB.TextLength;
                 currentIndex = 0;
-                RTB.refForm1.__ShowNotice(Sheet.Properties.Resources.SPELL_WHOLEDOC + " " + lng.langCode, 1, false);
+                RTB.refForm1.__ShowNotice(Sheet.Properties.Resources.SPELL_WHOLEDOC + " " + language.langCode, 1, false);
             }
             else
             {
                 sessionIndexStart = RTB.SelectionStart;
                 sessionIndexEnd = RTB.SelectionStart + RTB.SelectionLength;
                 currentIndex = RTB.SelectionStart;
-                RTB.refForm1.__ShowNotice(Sheet.Properties.Resources.SPELL_SELECTION + " " + lng.langCode, 1, false);
+                RTB.refForm1.__ShowNotice(Sheet.Properties.Resources.SPELL_SELECTION + " " + language.langCode, 1, false);
             }
 
             hunSpellUI.panel1.Width = 2;
@@ -477,10 +477,7 @@ namespace Sheet
 
         public bool IsWordOk(string word)
         {
-            if (hu.Spell(word))
-                return true;
-            else
-                return false;
+            return hunspell.Spell(word);
         }
 
         public void ReplaceWord(string replacement)
@@ -501,15 +498,8 @@ namespace Sheet
             // Trimmed so the word in memory and the line written to the file match what
             // LoadWordsFromDic reads back.
             word = word.Trim();
-            hu.Add(word);
-            try
-            {
-                File.AppendAllText(customDicPath, word + Environment.NewLine, Encoding.UTF8);
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+            hunspell.Add(word);
+            File.AppendAllText(customDicPath, word + Environment.NewLine, Encoding.UTF8);
             SpellNextWord();
         }
 
@@ -519,7 +509,7 @@ namespace Sheet
             {
                 string[] dictionary = File.ReadAllLines(customDicPath, Encoding.UTF8);
                 foreach (string word in dictionary)
-                    hu.Add(word.Trim());
+                    hunspell.Add(word.Trim());
             }
         }
 
@@ -569,13 +559,12 @@ namespace Sheet
         public string RemoveFromRegex(string text, Regex r)
         {
             string tc = text;
-            MatchCollection links = r.Matches(text);
-            foreach (Match link in links)
+            foreach (Match match in r.Matches(text))
             {
                 // Masking with '%' of the same length keeps every later index stable, so word
                 // tokens found in the masked text still point at the right places in the editor
                 // text.
-                tc = tc.Remove(link.Index, link.Length).Insert(link.Index, new string('%', link.Length));
+                tc = tc.Remove(match.Index, match.Length).Insert(match.Index, new string('%', match.Length));
             }
             return tc;
         }
@@ -596,7 +585,7 @@ namespace Sheet
             List<string> suggs;
             int cnt = 0;
 
-            suggs = hu.Suggest(word);
+            suggs = hunspell.Suggest(word);
             foreach (string s in suggs)
             {
                 ListViewItem addWord = new ListViewItem();
@@ -635,11 +624,11 @@ namespace Sheet
             double maxWidth = 186d;
             hunSpellUI.panel1.Width = Convert.ToInt32((maxWidth * ratio));
 
-            double ww = Convert.ToDouble(sessionWordsWrong);
-            double wg = Convert.ToDouble(sessionWordsOk);
+            double wrong = Convert.ToDouble(sessionWordsWrong);
+            double good = Convert.ToDouble(sessionWordsOk);
 
             // Shows e.g. 3/40 (7.5%): misspelled over all words checked so far.
-            hunSpellUI.label2.Text = Sheet.Properties.Resources.SPELL_MISSPELLED + " " + sessionWordsWrong.ToString() + "/" + (sessionWordsOk + sessionWordsWrong).ToString() + " (" + ((ww / (ww + wg)) * 100d).ToString("0.0") + "%)";
+            hunSpellUI.label2.Text = Sheet.Properties.Resources.SPELL_MISSPELLED + " " + sessionWordsWrong.ToString() + "/" + (sessionWordsOk + sessionWordsWrong).ToString() + " (" + ((wrong / (wrong + good)) * 100d).ToString("0.0") + "%)";
             hunSpellUI.label2.Refresh();
         }
 
@@ -650,24 +639,23 @@ namespace Sheet
             string lookupWord = word.ToLower();
 
             List<string> items = new List<string>();
-            // A language without a thesaurus has no synonyms; th may still hold another language's.
-            if (!lng.hasThesaurus)
+            // A language without a thesaurus has no synonyms; thesaurus may still hold another
+            // language's.
+            if (!language.hasThesaurus)
                 return items;
 
-            List<ThesMeaning> meanings = new List<ThesMeaning>();
-            ThesResult result = new ThesResult(meanings, true);
             // look up a word
-            result = th.Lookup(lookupWord, hu);
+            ThesResult result = thesaurus.Lookup(lookupWord, hunspell);
 
             if (result == null)
             {
-                List<string> stems = hu.Stem(lookupWord);
+                List<string> stems = hunspell.Stem(lookupWord);
                 if (stems != null && stems.Count > 0)
                 {
                     // The first stem that the thesaurus knows is used.
                     foreach (string stem in stems)
                     {
-                        result = th.Lookup(stem, hu);
+                        result = thesaurus.Lookup(stem, hunspell);
                         if (result != null)
                             break;
                     }
@@ -681,11 +669,10 @@ namespace Sheet
             }
 
             // search all the word meanings
-            List<ThesMeaning> mn = result.Meanings;
-            foreach (ThesMeaning th in mn)
+            foreach (ThesMeaning meaning in result.Meanings)
             {
                 items.Add("{sep}");
-                foreach (string synonym in th.Synonyms)
+                foreach (string synonym in meaning.Synonyms)
                 {
                     items.Add(synonym);
                 }
@@ -710,14 +697,13 @@ namespace Sheet
             // language has one.
             _dispose();
             
-            // langCode must be one of the installed languages, otherwise nl is null.
-            LangConfig nl = installedLanguages.Find(x => x.langCode == langCode);
-            lng = nl;
+            // langCode must be one of the installed languages, otherwise the language is null.
+            language = installedLanguages.Find(x => x.langCode == langCode);
 
-            hu = new Hunspell(nl.affFile, nl.dicFile);
+            hunspell = new Hunspell(language.affFile, language.dicFile);
 
-            if (lng.hasThesaurus)
-                th = new MyThes(nl.datFile);
+            if (language.hasThesaurus)
+                thesaurus = new MyThes(language.datFile);
 
             // Custom words are added again because the new Hunspell instance starts without them.
             LoadWordsFromDic();
@@ -790,9 +776,9 @@ namespace Sheet
 
         public void _dispose()
         {
-            if (hu != null)
+            if (hunspell != null)
             {
-                hu.Dispose();
+                hunspell.Dispose();
             }
         }
 
