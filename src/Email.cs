@@ -25,9 +25,7 @@ namespace Sheet
         // Converts new lines, and every other reserved character, into proper URL format
         private string ConvertNewLines(string oldString)
         {
-                string changedString = Uri.EscapeDataString(oldString);
-
-                return changedString;
+            return Uri.EscapeDataString(oldString);
         }
 
         // Sends the mail with the hyperlink. 

@@ -33,11 +33,10 @@ namespace Sheet
         private Color ColorFromString(string s)
         {
             TypeConverter converter = TypeDescriptor.GetConverter(typeof(Color));
-            Color c = (Color)converter.ConvertFromString(
+            return (Color)converter.ConvertFromString(
                 null /* context */, 
                 CultureInfo.InvariantCulture, 
                 s);
-            return (c); 
         }
 
         private void ListViewExt_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
@@ -50,7 +49,7 @@ namespace Sheet
                 e.SubItem.BackColor = foreColor;
                 e.SubItem.ForeColor = backColor;
             }
-            else if (!e.Item.Focused && !e.Item.Selected)
+            else
             {
                 e.SubItem.BackColor = backColor;
                 e.SubItem.ForeColor = foreColor;

@@ -6,9 +6,6 @@ using System.Text.RegularExpressions;
 using System.Linq;
 using System.Drawing;
 
-using Jint;
-using Jint.Native;
-
 namespace Sheet
 {
   public class ProjectFile

@@ -49,15 +49,15 @@ namespace Sheet
     public StringCollection GetProjectInfo()
     {
       StringCollection pro = new StringCollection();
-      String protmp = "";
+      String dataText = "";
 
       if (File.Exists(projectDataFilePath))
       {
         StreamReader f = new StreamReader(projectDataFilePath);
-        protmp = f.ReadToEnd();
+        dataText = f.ReadToEnd();
         f.Close();
         // Blank lines are dropped, so the index of a name here is its custom order position.
-        pro.AddRange(protmp.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
+        pro.AddRange(dataText.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
       }
       return pro;
     }
@@ -206,8 +206,8 @@ namespace Sheet
 
     public List<ProjectFile> GetProjectFilesObjects()
     {
-      List<ProjectFile> fm = new List<ProjectFile>();
-      List<ProjectFile> fo = new List<ProjectFile>();
+      List<ProjectFile> mainFiles = new List<ProjectFile>();
+      List<ProjectFile> otherFiles = new List<ProjectFile>();
 
       foreach (String file in GetFilePaths())
       {
@@ -218,31 +218,31 @@ namespace Sheet
 
         if (proFile.isTextFile)
         {
-          if (proFile.isMainFile) fm.Add(proFile);
-          else fo.Add(proFile);
+          if (proFile.isMainFile) mainFiles.Add(proFile);
+          else otherFiles.Add(proFile);
         }
       }
 
       // Main files come first in custom order, then non-main files in custom order.
-      var fileM = fm.OrderBy(element => element.customOrder);
+      var mainFilesInOrder = mainFiles.OrderBy(element => element.customOrder);
 
-      List<ProjectFile> omito = new List<ProjectFile>();
+      List<ProjectFile> orderedFiles = new List<ProjectFile>();
 
-      foreach (ProjectFile o in fileM) omito.Add(o);
+      foreach (ProjectFile o in mainFilesInOrder) orderedFiles.Add(o);
 
-      var fileO = fo.OrderBy(element => element.customOrder);
+      var otherFilesInOrder = otherFiles.OrderBy(element => element.customOrder);
 
-      List<ProjectFile> omitfd = new List<ProjectFile>();
-      foreach (ProjectFile o in fileO)
+      List<ProjectFile> orderedOtherFiles = new List<ProjectFile>();
+      foreach (ProjectFile o in otherFilesInOrder)
       {
         o.isFirstDraft = false;
-        omitfd.Add(o);
+        orderedOtherFiles.Add(o);
       }
       // Only the first non-main file in order is flagged as the first draft.
-      if (omitfd.Count >= 1) omitfd[0].isFirstDraft = true;
+      if (orderedOtherFiles.Count >= 1) orderedOtherFiles[0].isFirstDraft = true;
 
-      omito.AddRange(omitfd);
-      return omito;
+      orderedFiles.AddRange(orderedOtherFiles);
+      return orderedFiles;
     }
 
     public String[] GetFilePaths()
@@ -319,16 +319,16 @@ namespace Sheet
 
       // Fields are not zero-padded, so 9:05 on 3 March gives something like 2024-3-3 9-5, and two
       // merges in the same minute write to the same file name.
-      string sreal = "{0}-{1}-{2} {3}-{4}";
+      string dateFormat = "{0}-{1}-{2} {3}-{4}";
 
-      string s = String.Format(sreal, DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute);
+      string s = String.Format(dateFormat, DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute);
 
-      Encoding[] encr = { Encoding.Unicode, Encoding.BigEndianUnicode, Encoding.Default, Encoding.UTF8 };
+      Encoding[] encodings = { Encoding.Unicode, Encoding.BigEndianUnicode, Encoding.Default, Encoding.UTF8 };
 
       // The setting is an index into this array, so it must lie between 0 and 3.
-      Encoding encrU = encr[Properties.Settings.Default._defEncoding];
+      Encoding outputEncoding = encodings[Properties.Settings.Default._defEncoding];
 
-      using (StreamWriter outfile = new StreamWriter(projectDir + "\\" + Properties.Resources.JUMPS_MERGED + " " + s + ".TXT", false, encrU))
+      using (StreamWriter outfile = new StreamWriter(projectDir + "\\" + Properties.Resources.JUMPS_MERGED + " " + s + ".TXT", false, outputEncoding))
       {
         outfile.Write(total);
       }

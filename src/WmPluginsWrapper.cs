@@ -39,9 +39,7 @@ namespace Sheet
         public void FireNotice(String noticeText, Boolean autoHide, Boolean sound)
         {
             // The notice method takes the auto-hide flag as an int, 1 for on and 0 for off.
-            int autoHide_ = autoHide ? 1 : 0;
-
-            refRTBE.refForm1.__ShowNotice(noticeText, autoHide_, sound);
+            refRTBE.refForm1.__ShowNotice(noticeText, autoHide ? 1 : 0, sound);
         }
 
 
